@@ -1,0 +1,17 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace Keysight.ModularInstruments.InternalTest
+{
+    /// <summary>
+    /// The whole interface is excluded from COM. It exists only for managed subscribers to test
+    /// progress.
+    /// </summary>
+    [ComVisible(false)]
+    [Obfuscation(Exclude = true)]
+    public interface ITestEvents
+    {
+        event EventHandler<TestEventArgs> TestEvent;
+    }
+}
