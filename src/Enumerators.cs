@@ -418,4 +418,34 @@ namespace Keysight.ModularInstruments
         [Description("64-Bit Word Size")]
         Size64Bits = 3,
     }
+
+    /// <summary>
+    /// Frequency band of a channel, as passed to SetChannel.
+    /// </summary>
+    [ComVisible(true)]
+    [System.Reflection.Obfuscation(Exclude = true)]
+    public enum Band
+    {
+        [Description("GSM 850")]
+        Gsm850,
+        [Description("GSM 900")]
+        Gsm900,
+        [Description("DCS 1800")]
+        Dcs1800,
+        [Description("PCS 1900")]
+        Pcs1900
+    }
+
+    /// <summary>
+    /// Link direction of a channel, as passed to SetChannel.
+    /// </summary>
+    [ComVisible(true)]
+    [System.Reflection.Obfuscation(Exclude = true)]
+    public enum Direction
+    {
+        [Description("Uplink")]
+        Uplink,
+        [Description("Downlink")]
+        Downlink
+    }
 }

@@ -23,6 +23,22 @@ namespace Keysight.ModularInstruments
         PowerLevel
     };
     /// <summary>
+    /// Base of a group of settings, such as a trigger's.
+    /// </summary>
+    [ComVisible(true)]
+    [System.Reflection.Obfuscation(Exclude = true)]
+    public interface ICoreSettings
+    {
+    }
+    /// <summary>
+    /// Arguments of a <see cref="SettingsChangeNotifyDelegate"/> callback.
+    /// </summary>
+    [ComVisible(false)]
+    [System.Reflection.Obfuscation(Exclude = true)]
+    public interface ICoreSettingsEventArgs
+    {
+    }
+    /// <summary>
     /// Callback for <see cref="ISettingsMetaData.ChangeEventId"/>
     /// </summary>
     [ComVisible(false)]

@@ -32,6 +32,20 @@ namespace Keysight.ModularInstruments.Calibration
     public delegate void CorrectionsMonitorHandler();
 
     /// <summary>
+    /// Handler of <see cref="IFieldCalibrationEvents.HardwareEvent"/>.
+    /// </summary>
+    public delegate void HardwareEventHandler(Object Sender, EventArgs Args);
+
+    /// <summary>
+    /// Arguments of <see cref="IFieldCalibrationEvents.FieldCalibrationEvent"/>.
+    /// </summary>
+    [ComVisible(false)]
+    [System.Reflection.Obfuscation(Exclude = true)]
+    public class FieldCalibrationEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>
     /// Only NotRun is 0. The rest follow in order: InProgress is 1 and Done is 4.
     /// </summary>
     [ComVisible(true)]

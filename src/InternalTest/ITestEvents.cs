@@ -14,4 +14,13 @@ namespace Keysight.ModularInstruments.InternalTest
     {
         event EventHandler<TestEventArgs> TestEvent;
     }
+
+    /// <summary>
+    /// Arguments of <see cref="ITestEvents.TestEvent"/>.
+    /// </summary>
+    [ComVisible(false)]
+    [Obfuscation(Exclude = true)]
+    public class TestEventArgs : EventArgs
+    {
+    }
 }

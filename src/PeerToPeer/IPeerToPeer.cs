@@ -1,4 +1,3 @@
-using Keysight.ModularInstruments.FileAccess;
 using System.Runtime.InteropServices;
 using System.Reflection;
 

@@ -90,4 +90,22 @@ namespace Keysight.ModularInstruments.Receiver
         [ComVisible(false)]
         bool WaitForProcessing(int Timeout);
     }
+
+    /// <summary>
+    /// Digitizer that an acquisition allocates memory on and writes its settings to.
+    /// </summary>
+    [ComVisible(false)]
+    [Obfuscation(Exclude = true)]
+    public interface IDigitizer
+    {
+    }
+
+    /// <summary>
+    /// Capture memory that an acquisition allocates on a digitizer.
+    /// </summary>
+    [ComVisible(false)]
+    [Obfuscation(Exclude = true)]
+    public interface ICaptureMemorySegment
+    {
+    }
 }

@@ -71,7 +71,7 @@ namespace Keysight.ModularInstruments.Receiver
         void SampleRateLimits(out double Minimum, out double Maximum);
         void BasebandFrequencyLimits(out double Minimum, out double Maximum);
 
-        HardwareFftWindowShape WindowShape {get; set;}
+        SpectrumFftWindowShapes WindowShape {get; set;}
         INoiseCorrection NoiseCorrection { get; }
     }
 

@@ -60,6 +60,21 @@ namespace Keysight.ModularInstruments.Receiver
     }
 
     /// <summary>
+    /// Auto is 0, so the instrument chooses; ActualConversionMode reports the resolved mode.
+    /// </summary>
+    [ComVisible(true)]
+    [Obfuscation(Exclude = true)]
+    public enum ConversionModes
+    {
+        [System.ComponentModel.Description("Auto")]
+        Auto,
+        [System.ComponentModel.Description("Low Side")]
+        LowSide,
+        [System.ComponentModel.Description("High Side")]
+        HighSide
+    }
+
+    /// <summary>
     /// There are no explicit values, so the order is the COM contract and VoltsPeakSquared is 0.
     /// </summary>
     [ComVisible(true)]
@@ -76,7 +91,7 @@ namespace Keysight.ModularInstruments.Receiver
         VoltsPeak,
         [System.ComponentModel.Description("VoltsSquared")]
         VoltsSquared,
-        [System.ComponentModel.Description("VoltsPeak")]
+        [System.ComponentModel.Description("Volts")]
         Volts
     }
 
@@ -177,7 +192,7 @@ namespace Keysight.ModularInstruments.Receiver
         /// <summary>
         /// FFTSize samples starting at StartSample must lie inside the capture.
         /// </summary>
-        void GetIQPowerSpectrum(int CaptureID, int StartSample, int FFTSize, FftWindowShapes Shape, ref double[] Data, ref bool Overload);
+        void GetIQPowerSpectrum(int CaptureID, int StartSample, int FFTSize, SpectrumFftWindowShapes Shape, ref double[] Data, ref bool Overload);
         void GetPower(int CaptureID, PowerUnits Units, ref double Power, ref bool Overload);
         void GetFftMagnitudeData(int captureID, ref double[] data, ref bool overload); // returns time domain data after FFT and mag(real, imaginary) vs. freq 
         /// <summary>

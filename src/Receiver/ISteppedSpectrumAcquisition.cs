@@ -28,7 +28,7 @@ namespace Keysight.ModularInstruments.Receiver
         double VideoBandwidth { get; set; }
         VideoFilterMode VideoFilterMode { get; set; } 
         bool VideoFilterEnabled { get; set; } // not using "Mode" concept right now
-        FftWindowShapes FftWindowShape { get; set; }       
+        SpectrumFftWindowShapes FftWindowShape { get; set; }       
         /// <summary>
         /// Start, Stop and CenterFrequency are derived from Span and the receiver Frequency, so
         /// only Span is settable.

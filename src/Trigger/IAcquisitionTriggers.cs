@@ -75,4 +75,13 @@ namespace Keysight.ModularInstruments.Trigger
         IAcquisitionBurstTrigger AcquisitionBurstTrigger { get; }
 
     }
+
+    /// <summary>
+    /// Gets and sets additional trigger parameters for Periodic triggering method in the receiver.
+    /// </summary>
+    [ComVisible(true)]
+    [Obfuscation(Exclude = true, ApplyToMembers = true)]
+    public interface IPeriodicTrigger : IBaseAcquisitionTrigger
+    {
+    }
 }
