@@ -196,8 +196,7 @@ namespace Keysight.ModularInstruments
     public enum MultiplierTuningMode
     {
         /// <summary>
-        /// Each step bypasses one more doubler. BypassAll reuses the BypassFirstTwo text, so it
-        /// cannot be told apart by its Description.
+        /// Each step bypasses one more doubler.
         /// </summary>
         [Description("All Doublers Active")]
         AllActive,
@@ -205,7 +204,7 @@ namespace Keysight.ModularInstruments
         BypassFirst,
         [Description("Bypass First Two Doublers")]
         BypassFirstTwo,
-        [Description("Bypass First Two Doublers")]
+        [Description("Bypass All Doublers")]
         BypassAll
     };
     

@@ -20,6 +20,7 @@ namespace ModularInstruments.Tests
             Assert.Equal("Phase Moduation", Label(InternalModulationTypes.PM));
             Assert.Equal("DC Coupled", Label(InputCoupling.DC));
             Assert.Equal("Volts", Label(PowerUnits.Volts));
+            Assert.NotEqual(Label(MultiplierTuningMode.BypassFirstTwo), Label(MultiplierTuningMode.BypassAll));
         }
 
         [Fact]
